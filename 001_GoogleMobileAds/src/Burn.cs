@@ -1,0 +1,61 @@
+using UnityEngine;
+
+public class Burn : MonoBehaviour {
+
+	private GameObject myCar;
+	public static GameObject lcp;
+	private bool b;
+	private bool bb;
+	private float deg;
+
+	// Use this for initialization
+	void Start () {
+
+	}
+
+	/// <summary>
+	/// Water freezes the car above lcp, 2 units up, then frees it after about one second.
+	/// </summary>
+	void OnTriggerEnter(Collider other){
+
+		if (other.gameObject.name == "Water") {
+			rigidbody.constraints = RigidbodyConstraints.FreezeAll;
+			transform.position = new Vector3(lcp.transform.position.x ,
+		                                 lcp.transform.position.y + 2 ,
+		                                 lcp.transform.position.z);
+			transform.rotation = Quaternion.Euler(lcp.transform.rotation.x,
+			                                 lcp.transform.rotation.y + 90,
+			                                 lcp.transform.rotation.z);
+			bb = true;
+			deg = 1;
+
+
+
+		}
+	}
+	// Update is called once per frame
+	void Update () {
+
+		if (bb == true) {
+
+			// deg counts down from 1; once below zero, Update unfreezes the body once.
+			deg -= Time.deltaTime;
+			if(deg < 0){
+				b = true;
+				bb = false;
+				
+			}
+
+
+
+		}
+
+		if (b == true) {
+
+			rigidbody.constraints = RigidbodyConstraints.None;
+			deg = 1;
+			b = false;
+		}
+
+	}
+}

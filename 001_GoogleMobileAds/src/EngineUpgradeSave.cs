@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class EngineUpgradeSave : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+
+		// A MyCar outside 0 to 3 resets car 0's stats and selects it.
+		if (PlayerPrefs.GetInt("MyCar") != 1 && PlayerPrefs.GetInt("MyCar") != 2 
+		    	&& PlayerPrefs.GetInt("MyCar") != 3 && PlayerPrefs.GetInt("MyCar") != 0) {
+
+			PlayerPrefs.SetInt("EngineMax0",110);
+			PlayerPrefs.SetInt("EnginePer0",6);
+			PlayerPrefs.SetFloat("Control0",1.2F);
+			PlayerPrefs.SetInt("MyCar",0);
+				}
+
+		// Car 0's keys are loaded whatever car is selected.
+		GasButton.maxSpeed = PlayerPrefs.GetFloat("EngineMax0");
+		GasButton.motorPerformance = PlayerPrefs.GetFloat("EnginePer0");
+		CarControl.tiltAngle = PlayerPrefs.GetFloat("Control0");
+		GasButton.oil = PlayerPrefs.GetFloat("OilDepo0");
+	
+		
+	}
+
+}

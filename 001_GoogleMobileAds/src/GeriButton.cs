@@ -1,0 +1,66 @@
+using UnityEngine;
+
+public class GeriButton : MonoBehaviour {
+	/// <summary>
+	/// s tracks the menu step; each back click undoes that step's panel moves, then lowers s by
+	/// one.
+	/// </summary>
+	public static int s;
+	public GameObject panel;
+	public UIButton right;
+	public UIButton left;
+	public UIButton playb;
+	public GameObject proflar;
+	public GameObject kara;
+	public GameObject easy;
+	public GameObject medium;
+	public GameObject hard;
+
+
+	void Start () {	
+		s=1;
+
+	}
+
+
+
+	void OnClick()
+		
+	{
+
+	
+		if(s == 1)
+		{
+			
+		}
+		if(s == 2)
+		{
+			iTween.MoveTo(panel,iTween.Hash("x",-100,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
+			playb.isEnabled = true;
+			// Set to 1 so the later checks stay false; the final decrement then leaves s at 0.
+			s=1;
+		}
+		if(s == 3)
+		{
+			
+			iTween.MoveTo(proflar,iTween.Hash("x",1200,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
+			kara.transform.position = new Vector3(0,10000,0);
+			playb.isEnabled = true;
+			right.isEnabled = true;
+			left.isEnabled = true;
+		}
+	
+		if(s == 4)
+		{
+			iTween.MoveTo(proflar,iTween.Hash("y",20,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
+			iTween.MoveTo(easy,iTween.Hash("y",-300,"islocal",true,"time",.6,"easeType","easeInOutExpo"));	
+			iTween.MoveTo(medium,iTween.Hash("y",-300,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
+			iTween.MoveTo(hard,iTween.Hash("y",-300,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
+
+		}
+
+		// Runs on every click, including s == 1, so s can drop to 0 or below.
+		s = s - 1;
+		
+	}
+}
