@@ -21,8 +21,8 @@ public class CarControlUpgrade : MonoBehaviour {
 
 			currentLevelc = PlayerPrefs.GetFloat("Control0");
 			
-			// Upgrading stops once the stored value equals the stop value.
-			if(currentLevelc != 2){
+			// Upgrading stops once the stored value reaches the stop value.
+			if(currentLevelc < 2){
 				
 				currentLevelc += 0.2f;
 				

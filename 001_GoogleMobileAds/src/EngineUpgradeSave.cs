@@ -9,8 +9,8 @@ public class EngineUpgradeSave : MonoBehaviour {
 		if (PlayerPrefs.GetInt("MyCar") != 1 && PlayerPrefs.GetInt("MyCar") != 2 
 		    	&& PlayerPrefs.GetInt("MyCar") != 3 && PlayerPrefs.GetInt("MyCar") != 0) {
 
-			PlayerPrefs.SetInt("EngineMax0",110);
-			PlayerPrefs.SetInt("EnginePer0",6);
+			PlayerPrefs.SetFloat("EngineMax0",110);
+			PlayerPrefs.SetFloat("EnginePer0",6);
 			PlayerPrefs.SetFloat("Control0",1.2F);
 			PlayerPrefs.SetInt("MyCar",0);
 				}

@@ -6,6 +6,7 @@ public class FinishMenu : MonoBehaviour {
 
 	void Start () {
 
+		menu = GameObject.Find ("FinishMenu");
 		One();
 
 	}

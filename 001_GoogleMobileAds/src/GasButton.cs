@@ -26,7 +26,7 @@ public class GasButton : MonoBehaviour {
 	{ 
 		gasb = pressing;
 			// Press adds 2 and release removes 2, restoring the base burn rate.
-			oilMultiplier += 2;
+			if (pressing) oilMultiplier += 2;
 
 	if (pressing == false) {
 

@@ -16,6 +16,7 @@ public class Lap : MonoBehaviour {
 		finish = GameObject.FindWithTag("Finish");
 		// Hidden so the finish cannot count before a checkpoint is passed.
 		finish.SetActive(false);
+		Burn.lcp = finish;
 		c1 = GameObject.Find ("CHECK1");
 		c2 = GameObject.Find ("CHECK2");
 		
@@ -25,6 +26,7 @@ public class Lap : MonoBehaviour {
 		
 		if (check.gameObject.tag == "Respawn") {
 			checks++;
+			Burn.lcp = check.gameObject;
 			if (finish != null) finish.SetActive(true);
 			check.gameObject.SetActive(false);
 		}
@@ -32,6 +34,7 @@ public class Lap : MonoBehaviour {
 		// A lap counts only when exactly two checkpoints have been passed.
 		if (check.gameObject.tag == "Finish" && checks == 2) {
 			lap++;
+			checks = 0;
 			
 			
 			c1.SetActive (true);
