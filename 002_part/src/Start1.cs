@@ -31,4 +31,16 @@ public partial class Start1 : MonoBehaviour
 	    // Clicks do nothing until Unlocked is true.
 	    if ( Unlocked == expected ) { my(); kamera.animation.Stop(); }
 	}
+
+    /// <summary>
+    /// Slides the menu into the drive: pause and re go to local x p1 and p2, ust and alt hide,
+    /// araba and takim show.
+    /// </summary>
+    void my()
+    {
+        Vector3 konum = pause.transform.localPosition; konum.x = p1; pause.transform.localPosition = konum;
+        konum = re.transform.localPosition; konum.x = p2; re.transform.localPosition = konum;
+        ust.SetActive(false); alt.SetActive(false);
+        araba.SetActive(true); takim.SetActive(true);
+    }
 }
