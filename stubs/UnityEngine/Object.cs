@@ -172,8 +172,6 @@ namespace UnityEngine
         public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
         public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 
-        public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
-
         internal virtual Component Copy() { return (Component)CopyFields(); }
         internal override void Remove() { gameObject.components.Remove(this); }
 
