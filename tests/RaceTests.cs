@@ -30,6 +30,20 @@ public class RaceTests : SceneTest
         Assert.Equal(6, GasButton.motorPerformance);
         Near(1.2f, CarControl.tiltAngle);
         Assert.Equal(3, Damage.Life);
+
+        // Car 1's own stats, kept when the gas button starts after the car.
+        Host.BeginScene();
+        PlayerPrefs.SetInt("MyCar", 1);
+        PlayerPrefs.SetFloat("EngineMax1", 150);
+        PlayerPrefs.SetFloat("EnginePer1", 8);
+        PlayerPrefs.SetFloat("OilDepo1", 90);
+        cars[1].AddComponent<EngineUpgradeSave>();
+        Host.Place(place);
+        Make<GasButton>("GasButton");
+        Host.Frame(0);
+        Assert.Equal(150, GasButton.maxSpeed);
+        Assert.Equal(8, GasButton.motorPerformance);
+        Assert.Equal(90, GasButton.oil);
     }
 
     [Fact]

@@ -15,11 +15,11 @@ public class EngineUpgradeSave : MonoBehaviour {
 			PlayerPrefs.SetInt("MyCar",0);
 				}
 
-		// Car 0's keys are loaded whatever car is selected.
-		GasButton.maxSpeed = PlayerPrefs.GetFloat("EngineMax0");
-		GasButton.motorPerformance = PlayerPrefs.GetFloat("EnginePer0");
-		CarControl.tiltAngle = PlayerPrefs.GetFloat("Control0");
-		GasButton.oil = PlayerPrefs.GetFloat("OilDepo0");
+		// The selected car's keys are loaded.
+		GasButton.maxSpeed = PlayerPrefs.GetFloat("EngineMax" + PlayerPrefs.GetInt("MyCar"));
+		GasButton.motorPerformance = PlayerPrefs.GetFloat("EnginePer" + PlayerPrefs.GetInt("MyCar"));
+		CarControl.tiltAngle = PlayerPrefs.GetFloat("Control" + PlayerPrefs.GetInt("MyCar"));
+		GasButton.oil = PlayerPrefs.GetFloat("OilDepo" + PlayerPrefs.GetInt("MyCar"));
 	
 		
 	}

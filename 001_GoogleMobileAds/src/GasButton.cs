@@ -13,7 +13,7 @@ public class GasButton : MonoBehaviour {
 	public static float motorPerformance;
 	public static float oil;
 
-	void Start()
+	void Awake()
 	{
 	
 		maxSpeed = 110;
