@@ -230,9 +230,12 @@ public class RaceTests : SceneTest
         Host.Trigger(car, water);
         NearAt(0, 2, 0, car.transform.position);
 
-        Host.Trigger(car, GameObject.Find("CHECK1"));
+        GameObject check1 = GameObject.Find("CHECK1");
+        check1.transform.rotation = Quaternion.Euler(0, 90, 0);
+        Host.Trigger(car, check1);
         Host.Trigger(car, water);
         NearAt(10, 7, 50, car.transform.position);
+        NearAt(0, 0, -1, car.transform.rotation * Vector3.forward);
         Assert.Equal(RigidbodyConstraints.FreezeAll, car.rigidbody.constraints);
         Frames(5, 0.1f);
         Assert.Equal(RigidbodyConstraints.FreezeAll, car.rigidbody.constraints);

@@ -23,9 +23,9 @@ public class Burn : MonoBehaviour {
 			transform.position = new Vector3(lcp.transform.position.x ,
 		                                 lcp.transform.position.y + 2 ,
 		                                 lcp.transform.position.z);
-			transform.rotation = Quaternion.Euler(lcp.transform.rotation.x,
-			                                 lcp.transform.rotation.y + 90,
-			                                 lcp.transform.rotation.z);
+			transform.rotation = Quaternion.Euler(lcp.transform.eulerAngles.x,
+			                                 lcp.transform.eulerAngles.y + 90,
+			                                 lcp.transform.eulerAngles.z);
 			bb = true;
 			deg = 1;
 

@@ -235,6 +235,21 @@ namespace UnityEngine
             set { localRotation = parent == null ? value : Quaternion.Inverse(parent.rotation) * value; }
         }
 
+        // In degrees from 0 to 360: Quaternion.Euler of them gives the rotation back.
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                Quaternion q = rotation;
+                double x = Math.Asin(Math.Clamp(2 * (q.w * q.x - q.y * q.z), -1, 1));
+                double y = Math.Atan2(2 * (q.x * q.z + q.w * q.y), 1 - 2 * (q.x * q.x + q.y * q.y));
+                double z = Math.Atan2(2 * (q.x * q.y + q.w * q.z), 1 - 2 * (q.x * q.x + q.z * q.z));
+                return new Vector3(Degrees(x), Degrees(y), Degrees(z));
+            }
+        }
+
+        static float Degrees(double radians) { return (float)((radians * 180 / Math.PI + 360) % 360); }
+
         public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
         public void Translate(Vector3 translation) { position = position + rotation * translation; }
         public void Rotate(float x, float y, float z) { localRotation = localRotation * Quaternion.Euler(x, y, z); }
