@@ -421,14 +421,18 @@ public class RaceTests : SceneTest
         Swipe(swipeLeft, 300, 100);
         Near(1, swipeLeft.carsPrefab.transform.localPosition.x);
         Swipe(swipeLeft, 100, 300);
-        Near(-1, swipeLeft.carsPrefab.transform.localPosition.x);
+        Near(0, swipeLeft.carsPrefab.transform.localPosition.x);
     }
 
-    static void Swipe(Component swipe, float fromX, float toX)
+    // The press leaves the carousel where it stands.
+    static void Swipe(CarLeftSwipe swipe, float fromX, float toX)
     {
+        Transform carousel = swipe.carsPrefab.transform;
+        float standing = carousel.localPosition.x;
         Input.mousePosition = new Vector3(fromX, 0, 0);
         Input.mouseButtonDown = true;
         swipe.gameObject.SendMessage("OnPress", true);
+        Near(standing, carousel.localPosition.x);
         Input.mouseButtonDown = false;
         Input.mousePosition = new Vector3(toX, 0, 0);
         Input.mouseButtonUp = true;

@@ -6,7 +6,7 @@ public class CarLeftSwipe : MonoBehaviour {
 	private Vector2 secondPressPos;
 	private Vector2 currentSwipe;
 	public GameObject carsPrefab;
-	private float nextPosition;
+	public static float nextPosition;
 
 
 	void Update () {
@@ -15,8 +15,8 @@ public class CarLeftSwipe : MonoBehaviour {
 	}
 	void OnPress () {
 		
-		// Snaps the carousel to the pointer x before the swipe is read.
-		carsPrefab.transform.localPosition = new Vector3(Input.mousePosition.x,0,0);
+		// Snaps the carousel to the car it stands at before the swipe is read.
+		carsPrefab.transform.localPosition = new Vector3(nextPosition,0,0);
 		
 		if (Input.GetMouseButtonDown(0)) {
 			

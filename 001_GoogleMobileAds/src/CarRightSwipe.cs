@@ -6,10 +6,6 @@ public class CarRightSwipe : MonoBehaviour {
 	private Vector2 secondPressPos;
 	private Vector2 currentSwipe;
 	public GameObject carsPrefab;
-	/// <summary>
-	/// Counted apart from CarLeftSwipe's nextPosition.
-	/// </summary>
-	private float nextPosition;
 
 
 	void Update () {
@@ -18,7 +14,7 @@ public class CarRightSwipe : MonoBehaviour {
 	}
 	void OnPress () {
 		
-		carsPrefab.transform.localPosition = new Vector3(Input.mousePosition.x,0,0);
+		carsPrefab.transform.localPosition = new Vector3(CarLeftSwipe.nextPosition,0,0);
 		if (Input.GetMouseButtonDown(0)) {
 			
 			firstPressPos = new Vector2(Input.mousePosition.x,Input.mousePosition.y);
@@ -31,12 +27,12 @@ public class CarRightSwipe : MonoBehaviour {
 			
 			currentSwipe = new Vector2(secondPressPos.x - firstPressPos.x,secondPressPos.y - firstPressPos.y);
 			
-			// A rightward drag lowers nextPosition by one, mirroring CarLeftSwipe.
+			// A rightward drag lowers CarLeftSwipe.nextPosition by one, mirroring CarLeftSwipe.
 			if(currentSwipe.x > 0)
 			{
 				Debug.Log("right swipe");
-				nextPosition--;
-				iTween.MoveTo(carsPrefab,iTween.Hash("x",nextPosition,"islocal",true,"time",1,"transition","easeOutExpo"));
+				CarLeftSwipe.nextPosition--;
+				iTween.MoveTo(carsPrefab,iTween.Hash("x",CarLeftSwipe.nextPosition,"islocal",true,"time",1,"transition","easeOutExpo"));
 			}
 		}	
 
