@@ -15,7 +15,7 @@ public class GarageTests : SceneTest
     [InlineData("Gray", 0.5f, 0.5f, 0.5f)]
     [InlineData("Green", 0f, 1f, 0f)]
     [InlineData("Pink", 1f, 0f, 1f)]
-    [InlineData("Puple", 0.5f, 0.5f, 0.5f)]
+    [InlineData("Puple", 0.5f, 0f, 0.5f)]
     [InlineData("Red", 1f, 0f, 0f)]
     [InlineData("White", 1f, 1f, 1f)]
     [InlineData("Yellow", 1f, 0.92f, 0.016f)]

@@ -4,7 +4,7 @@ public class Puple : MonoBehaviour
 {
     public Material carm;
     /// <summary>
-    /// Applies Color.grey to carm, affecting every renderer that shares it.
+    /// Applies purple to carm, affecting every renderer that shares it.
     /// </summary>
-    public virtual void OnClick() => carm.color = Color.grey;
+    public virtual void OnClick() => carm.color = new Color(0.5f, 0f, 0.5f);
 }
