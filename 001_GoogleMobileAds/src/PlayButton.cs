@@ -24,17 +24,17 @@ public class PlayButton : MonoBehaviour {
 		if (PlayerPrefs.GetInt("PlayerProfluk") == 1)
 		{
 			
-			iTween.MoveTo(ps,iTween.Hash("x",-10,"islocal",true,"time",.6,"transition","easeInOutExpo"));
+			iTween.MoveTo(ps,iTween.Hash("x",-10,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
 		}
 		if (PlayerPrefs.GetInt("PlayerProfluk") == 2)
 		{
 		
-			iTween.MoveTo(ps,iTween.Hash("x",-20,"islocal",true,"time",.6,"transition","easeInOutExpo"));
+			iTween.MoveTo(ps,iTween.Hash("x",-20,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
 		}
 		if (PlayerPrefs.GetInt("PlayerProfluk") == 3)
 		{
 			
-			iTween.MoveTo(ps,iTween.Hash("x",-30,"islocal",true,"time",.6,"transition","easeInOutExpo"));
+			iTween.MoveTo(ps,iTween.Hash("x",-30,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
 		}
 		
 		playb.isEnabled = false;
