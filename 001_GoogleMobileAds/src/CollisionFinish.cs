@@ -11,6 +11,7 @@ public class CollisionFinish : MonoBehaviour {
 	public AudioSource audio;
 	public GameObject lowFuelAttention;
 	public GameObject firlat;
+	bool finished;
 	void Start () {
 
 		// Lives start at the saved iLife plus 10.
@@ -65,7 +66,7 @@ public class CollisionFinish : MonoBehaviour {
 			}
 
 		}
-		// Checked after every collision, so any hit at zero lives finishes.
+		// Checked after every collision; only the first finish shows the menu, explosion and sound.
 		if(life <= 0) {
 
 			Finish();
@@ -76,6 +77,8 @@ public class CollisionFinish : MonoBehaviour {
 
 	void Finish(){
 		
+		if (finished) return;
+		finished = true;
 		iTween.MoveTo(menu,iTween.Hash("y",1,"islocal",true,"time",1,"transition","easeInOutQuad"));
 		
 		CarControl.gas = 0;
