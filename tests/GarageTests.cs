@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// 002_part: the garage and drive scene, one test a job of JOBS.md (G1-G8).
+// The garage and drive scene, one test a job of JOBS.md (G1-G8).
 public class GarageTests : SceneTest
 {
     static Type Script(string name) { return typeof(CarMain).Assembly.GetType(name); }

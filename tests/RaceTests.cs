@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// 001_GoogleMobileAds: the race, garage, shop and banner, one test a job of JOBS.md (R1-R18).
+// The race, garage, shop and banner, one test a job of JOBS.md (R1-R18).
 public class RaceTests : SceneTest
 {
     [Fact]
