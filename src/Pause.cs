@@ -8,9 +8,8 @@ public class Pause : MonoBehaviour
     {
         // Flattens takim to y 0.00001 and slows time 500x; Resume resets both.
         MoveTarget.transform.localPosition = new Vector3(0, 0, 2);
-        var hiddenHeight = 0.00001f;
         var scale = takim.transform.localScale;
-        scale.y = hiddenHeight;
+        scale.y = 0.00001f;
         takim.transform.localScale = scale;
         Time.timeScale = 0.002f;
     }

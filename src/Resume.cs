@@ -8,9 +8,8 @@ public class Resume : MonoBehaviour
     {
         // Restores normal speed and takim's y scale of 1 from Pause.
         Time.timeScale = 1;
-        int fullHeight = 1;
         var scale = takim.transform.localScale;
-        scale.y = fullHeight;
+        scale.y = 1;
         takim.transform.localScale = scale;
     }
 }

@@ -27,9 +27,8 @@ public partial class Start1 : MonoBehaviour
 	
 	public virtual void OnClick()
 	{
-	    bool expected = true;
 	    // Clicks do nothing until Unlocked is true.
-	    if ( Unlocked == expected ) { my(); kamera.animation.Stop(); }
+	    if ( Unlocked ) { my(); kamera.animation.Stop(); }
 	}
 
     /// <summary>

@@ -7,16 +7,15 @@ public class direksiyonaktiflestirme : MonoBehaviour
     public virtual void Start()
     {
         // A missing controlsecim key reads 0, so the first launch selects the okbutton scheme.
-        if (PlayerPrefs.GetInt("controlsecim") == 0) { CarMain.direksiyonaktif = false; var okX = okbutton.transform.localPosition.x; var position = secmeg.transform.localPosition; position.x = okX; secmeg.transform.localPosition = position; }
+        if (PlayerPrefs.GetInt("controlsecim") == 0) { CarMain.direksiyonaktif = false; var position = secmeg.transform.localPosition; position.x = okbutton.transform.localPosition.x; secmeg.transform.localPosition = position; }
         // Values other than 0 and 1 leave secmeg and direksiyonaktif unchanged.
-        if (PlayerPrefs.GetInt("controlsecim") == 1) { CarMain.direksiyonaktif = true; var buttonX = gameObject.transform.localPosition.x; var position = secmeg.transform.localPosition; position.x = buttonX; secmeg.transform.localPosition = position; }
+        if (PlayerPrefs.GetInt("controlsecim") == 1) { CarMain.direksiyonaktif = true; var position = secmeg.transform.localPosition; position.x = gameObject.transform.localPosition.x; secmeg.transform.localPosition = position; }
     }
     
     public virtual void OnClick()
     {
-        var buttonX = gameObject.transform.localPosition.x;
         var position = secmeg.transform.localPosition;
-        position.x = buttonX;
+        position.x = gameObject.transform.localPosition.x;
         secmeg.transform.localPosition = position;
         CarMain.direksiyonaktif = true;
         // This is saved so Start restores the choice next session, and okaktiflestirme writes 0.

@@ -8,9 +8,8 @@ public class okaktiflestirme : MonoBehaviour
     {
         // This moves secmeg under this button. direksiyonaktiflestirme.Start reads the saved 0 on
         // the next load.
-        var buttonX = gameObject.transform.localPosition.x;
         var position = secmeg.transform.localPosition;
-        position.x = buttonX;
+        position.x = gameObject.transform.localPosition.x;
         secmeg.transform.localPosition = position;
         CarMain.direksiyonaktif = false;
         PlayerPrefs.SetInt("controlsecim", 0);
