@@ -20,13 +20,13 @@ public partial class MenuSlider : MonoBehaviour
         p2 = p2 - 410;
     }
     
-    public virtual void OnClick() { my(); kamera.animation.Stop(); }
+    public virtual void OnClick() { SlideIntoDrive(); kamera.animation.Stop(); }
 
     /// <summary>
     /// Slides the menu into the drive: pause and re go to local x p1 and p2, ust and alt hide,
     /// araba and takim show.
     /// </summary>
-    void my()
+    void SlideIntoDrive()
     {
         Vector3 konum = pause.transform.localPosition; konum.x = p1; pause.transform.localPosition = konum;
         konum = re.transform.localPosition; konum.x = p2; re.transform.localPosition = konum;

@@ -28,14 +28,14 @@ public partial class Start1 : MonoBehaviour
 	public virtual void OnClick()
 	{
 	    // Clicks do nothing until Unlocked is true.
-	    if ( Unlocked ) { my(); kamera.animation.Stop(); }
+	    if ( Unlocked ) { SlideIntoDrive(); kamera.animation.Stop(); }
 	}
 
     /// <summary>
     /// Slides the menu into the drive: pause and re go to local x p1 and p2, ust and alt hide,
     /// araba and takim show.
     /// </summary>
-    void my()
+    void SlideIntoDrive()
     {
         Vector3 konum = pause.transform.localPosition; konum.x = p1; pause.transform.localPosition = konum;
         konum = re.transform.localPosition; konum.x = p2; re.transform.localPosition = konum;
