@@ -2,18 +2,18 @@ using UnityEngine;
 
 public class BrakeButton : MonoBehaviour {
 
-	private bool gasb;
+	private bool braking;
 
-	void OnPress(bool gas)
+	void OnPress(bool pressing)
 	{
-		gasb = gas;
+		braking = pressing;
 
 	}
 
 	void Update () {
 
 		// Braking only works while speed is above 40, like coasting.
-		if (gasb == true && CarControl.gas > 40) {
+		if (braking == true && CarControl.gas > 40) {
 
 			CarControl.gas -= Time.deltaTime * 10;
 		
