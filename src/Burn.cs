@@ -4,9 +4,9 @@ public class Burn : MonoBehaviour {
 
 	private GameObject myCar;
 	public static GameObject lcp;
-	private bool b;
-	private bool bb;
-	private float deg;
+	private bool unfreeze;
+	private bool frozen;
+	private float freezeTime;
 
 	// Use this for initialization
 	void Start () {
@@ -26,8 +26,8 @@ public class Burn : MonoBehaviour {
 			transform.rotation = Quaternion.Euler(lcp.transform.eulerAngles.x,
 			                                 lcp.transform.eulerAngles.y + 90,
 			                                 lcp.transform.eulerAngles.z);
-			bb = true;
-			deg = 1;
+			frozen = true;
+			freezeTime = 1;
 
 
 
@@ -36,13 +36,13 @@ public class Burn : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		if (bb == true) {
+		if (frozen == true) {
 
-			// deg counts down from 1; once below zero, Update unfreezes the body once.
-			deg -= Time.deltaTime;
-			if(deg < 0){
-				b = true;
-				bb = false;
+			// freezeTime counts down from 1; once below zero, Update unfreezes the body once.
+			freezeTime -= Time.deltaTime;
+			if(freezeTime < 0){
+				unfreeze = true;
+				frozen = false;
 				
 			}
 
@@ -50,11 +50,11 @@ public class Burn : MonoBehaviour {
 
 		}
 
-		if (b == true) {
+		if (unfreeze == true) {
 
 			rigidbody.constraints = RigidbodyConstraints.None;
-			deg = 1;
-			b = false;
+			freezeTime = 1;
+			unfreeze = false;
 		}
 
 	}
