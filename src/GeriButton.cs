@@ -2,10 +2,10 @@ using UnityEngine;
 
 public class GeriButton : MonoBehaviour {
 	/// <summary>
-	/// s tracks the menu step; each back click undoes that step's panel moves, then lowers s by
+	/// The menu step; each back click undoes that step's panel moves, then lowers step by
 	/// one.
 	/// </summary>
-	public static int s;
+	public static int step;
 	public GameObject panel;
 	public UIButton right;
 	public UIButton left;
@@ -18,7 +18,7 @@ public class GeriButton : MonoBehaviour {
 
 
 	void Start () {	
-		s=1;
+		step=1;
 
 	}
 
@@ -29,18 +29,18 @@ public class GeriButton : MonoBehaviour {
 	{
 
 	
-		if(s == 1)
+		if(step == 1)
 		{
 			
 		}
-		if(s == 2)
+		if(step == 2)
 		{
 			iTween.MoveTo(panel,iTween.Hash("x",-100,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
 			playb.isEnabled = true;
-			// Set to 1 so the later checks stay false; the final decrement then leaves s at 0.
-			s=1;
+			// Set to 1 so the later checks stay false; the final decrement then leaves step at 0.
+			step=1;
 		}
-		if(s == 3)
+		if(step == 3)
 		{
 			
 			iTween.MoveTo(proflar,iTween.Hash("x",1200,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
@@ -50,7 +50,7 @@ public class GeriButton : MonoBehaviour {
 			left.isEnabled = true;
 		}
 	
-		if(s == 4)
+		if(step == 4)
 		{
 			iTween.MoveTo(proflar,iTween.Hash("y",20,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
 			iTween.MoveTo(easy,iTween.Hash("y",-300,"islocal",true,"time",.6,"easeType","easeInOutExpo"));	
@@ -59,8 +59,8 @@ public class GeriButton : MonoBehaviour {
 
 		}
 
-		// Runs on every click, including s == 1, so s can drop to 0 or below.
-		s = s - 1;
+		// Runs on every click, including step == 1, so step can drop to 0 or below.
+		step = step - 1;
 		
 	}
 }

@@ -14,7 +14,7 @@ public class PlayButton : MonoBehaviour {
 		kara.transform.position = new Vector3(0,0,0);
 		// Step 3 lets GeriButton slide proflar away and re-enable the three buttons disabled
 		// below.
-		GeriButton.s = 3;
+		GeriButton.step = 3;
 		// PlayerProfluk 0 to 3 moves ps to x 0, -10, -20 or -30; other values leave it in place.
 		if (PlayerPrefs.GetInt("PlayerProfluk") == 0)
 		{

@@ -14,7 +14,7 @@ public class ProfButton : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Only sev 0 moves anything; it also sets GeriButton.s to 4 for the back step.
+	/// Only sev 0 moves anything; it also sets GeriButton.step to 4 for the back step.
 	/// </summary>
 	void OnClick () {
 	
@@ -23,7 +23,7 @@ public class ProfButton : MonoBehaviour {
 		{
 			iTween.MoveTo(easy,iTween.Hash("y",10,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
 			iTween.MoveTo(prof,iTween.Hash("y",500,"islocal",true,"time",.6,"easeType","easeInOutExpo"));
-			GeriButton.s = 4;
+			GeriButton.step = 4;
 		
 		}
 		if(sev == 1)

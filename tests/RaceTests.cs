@@ -371,11 +371,11 @@ public class RaceTests : SceneTest
         Near(1200, proflar.transform.localPosition.x);
         Near(10000, kara.transform.position.y);
         Assert.True(playb.isEnabled && right.isEnabled && left.isEnabled);
-        Assert.Equal(2, GeriButton.s);
+        Assert.Equal(2, GeriButton.step);
         Click(geri);
         Frames(7, 0.1f);
         Near(-100, geri.panel.transform.localPosition.x);
-        Assert.Equal(0, GeriButton.s);
+        Assert.Equal(0, GeriButton.step);
     }
 
     [Fact]
