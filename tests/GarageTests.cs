@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// The garage and drive scene, one test a job of JOBS.md (G1-G8).
+// The garage and drive scene: one test a job.
 public class GarageTests : SceneTest
 {
     static Type Script(string name) { return typeof(CarMain).Assembly.GetType(name); }
@@ -19,7 +19,7 @@ public class GarageTests : SceneTest
     [InlineData("Red", 1f, 0f, 0f)]
     [InlineData("White", 1f, 1f, 1f)]
     [InlineData("Yellow", 1f, 0.92f, 0.016f)]
-    public void G1_PaintButtonsColourTheCarMaterial(string button, float r, float g, float b)
+    public void PaintButtonsColourTheCarMaterial(string button, float r, float g, float b)
     {
         Component paint = new GameObject(button).AddComponent(Script(button));
         Material carm = new Material { color = new Color(0.3f, 0.3f, 0.3f) };
@@ -42,7 +42,7 @@ public class GarageTests : SceneTest
     [InlineData("torosbutton1", "toros", 3f, "Sport Coupe", "Sport Coupe(Clone)", "Murat(Clone)")]
     [InlineData("venenobutton", "VenenoPrefab", 3f, "Torosg(Clone)", "Mustangg(Clone)")]
     [InlineData("bmwbutton", "Kartal", 3.5f, "goo")]
-    public void G2_CarButtonsRemoveTheCarsTheyNameAndPlaceTheirCar(string button, string field, float y, params string[] removed)
+    public void CarButtonsRemoveTheCarsTheyNameAndPlaceTheirCar(string button, string field, float y, params string[] removed)
     {
         Component choice = new GameObject(button).AddComponent(Script(button));
         choice.GetType().GetField(field).SetValue(choice, Host.Prefab("NewCar"));
@@ -58,7 +58,7 @@ public class GarageTests : SceneTest
     }
 
     [Fact]
-    public void G3_SpoilerButtonsShowOnlyTheirPartAndClearHidesAll()
+    public void SpoilerButtonsShowOnlyTheirPartAndClearHidesAll()
     {
         Renderer[] parts = new Renderer[8];
         for (int n = 1; n <= 7; n++)
@@ -78,7 +78,7 @@ public class GarageTests : SceneTest
     }
 
     [Fact]
-    public void G4_PedalsArrowsHandBrakeAndHornDriveTheCar()
+    public void PedalsArrowsHandBrakeAndHornDriveTheCar()
     {
         CarMain.ileri = CarMain.geri = CarMain.brak = 0;
         CarMain.direksiyonaktif = false;
@@ -117,7 +117,7 @@ public class GarageTests : SceneTest
     }
 
     [Fact]
-    public void G5_ControlSchemeIsChosenSavedAndRestoredAtStart()
+    public void ControlSchemeIsChosenSavedAndRestoredAtStart()
     {
         GameObject secmeg = new GameObject("Secmeg"), okbutton = At("Ok", -50, 0, 0);
         direksiyonaktiflestirme wheel = Make<direksiyonaktiflestirme>("Wheel");
@@ -144,7 +144,7 @@ public class GarageTests : SceneTest
     }
 
     [Fact]
-    public void G6_MenuSlidesIntoTheDriveAndStart1OnceUnlocked()
+    public void MenuSlidesIntoTheDriveAndStart1OnceUnlocked()
     {
         Start1.Unlocked = false;
         labeldestroy.AutoDestroy = false;
@@ -182,7 +182,7 @@ public class GarageTests : SceneTest
     }
 
     [Fact]
-    public void G7_PauseResumeReloadAndRefresh()
+    public void PauseResumeReloadAndRefresh()
     {
         Pause pause = Make<Pause>("Pause");
         pause.MoveTarget = At("PauseMenu", 0, 0, 40);
@@ -216,7 +216,7 @@ public class GarageTests : SceneTest
     }
 
     [Fact]
-    public void G8_TeyitHeldLetsTheCameraOrbitItsTarget()
+    public void TeyitHeldLetsTheCameraOrbitItsTarget()
     {
         MouseOrbit orbit = Make<MouseOrbit>("Camera");
         orbit.target = At("Target", 0, 0, 5).transform;

@@ -1,11 +1,11 @@
 using UnityEngine;
 using Xunit;
 
-// The race, garage, shop and banner, one test a job of JOBS.md (R1-R18).
+// The race, garage, shop and banner: one test a job.
 public class RaceTests : SceneTest
 {
     [Fact]
-    public void R1_StartPlacesMenuAndSavedCarResettingAnUnknownOne()
+    public void StartPlacesMenuAndSavedCarResettingAnUnknownOne()
     {
         PlayerPrefs.SetInt("MyCar", 4);
         PlayerPrefs.SetInt("iLife", 3);
@@ -47,7 +47,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R2_CarMovesAtAQuarterOfGasAndTurnsToTheTilt()
+    public void CarMovesAtAQuarterOfGasAndTurnsToTheTilt()
     {
         CarControl.gas = 100;
         Input.acceleration = new Vector3(0, -0.15f, 0);
@@ -61,7 +61,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R3_GasRisesWhileHeldAndFallsTo40_APressLeavesTheBurnRate()
+    public void GasRisesWhileHeldAndFallsTo40_APressLeavesTheBurnRate()
     {
         GasButton.oilMultiplier = 2;
         CarControl.gas = 50;
@@ -85,7 +85,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R4_BrakeLowers10ASecondDownTo40()
+    public void BrakeLowers10ASecondDownTo40()
     {
         CarControl.gas = 60;
         BrakeButton brake = Make<BrakeButton>("Brake");
@@ -97,7 +97,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R5_UpSwipeBurnsStoredNitroThenItRefills()
+    public void UpSwipeBurnsStoredNitroThenItRefills()
     {
         PlayerPrefs.SetInt("Nos", 2);
         CarControl.gas = 50;
@@ -118,7 +118,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R6_FuelAndBoostPickupsGiveOilAndGasAndGo()
+    public void FuelAndBoostPickupsGiveOilAndGasAndGo()
     {
         GasButton.oil = 50;
         CarControl.gas = 60;
@@ -135,7 +135,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R7_ScoreCountsOnItsLabelAndExtraPointAddsAtSpeed()
+    public void ScoreCountsOnItsLabelAndExtraPointAddsAtSpeed()
     {
         Score.scf = 0;
         CarControl.gas = 50;
@@ -175,7 +175,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R8_EdgesCostLifeAndOilAndTheLastLifeFinishes()
+    public void EdgesCostLifeAndOilAndTheLastLifeFinishes()
     {
         CollisionFinish car = RaceCar(-8);
         Host.Collide(car.gameObject, new GameObject("Edge"));
@@ -192,7 +192,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R8_BridgeFinishesNoOilSlidesTheButtonAndFinishMenuSlidesIn()
+    public void BridgeFinishesNoOilSlidesTheButtonAndFinishMenuSlidesIn()
     {
         CollisionFinish car = RaceCar(5);
         Host.Collide(car.gameObject, new GameObject("Bridge"));
@@ -223,7 +223,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R9_WaterPutsTheCarAboveTheLastCheckpointFrozenForASecond()
+    public void WaterPutsTheCarAboveTheLastCheckpointFrozenForASecond()
     {
         GameObject car = Track();
         GameObject water = new GameObject("Water");
@@ -244,7 +244,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R10_TwoCheckpointsThenTheFinishCountALapLapAfterLap()
+    public void TwoCheckpointsThenTheFinishCountALapLapAfterLap()
     {
         Lap.lap = 0;
         GameObject car = Track();
@@ -260,7 +260,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R11_RocketLaunchesHomesOnThePlayerAndAHitCosts8()
+    public void RocketLaunchesHomesOnThePlayerAndAHitCosts8()
     {
         GameObject player = new GameObject("Player") { tag = "Player" };
         GameObject rocket = Host.Prefab("Rocket");
@@ -283,7 +283,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R11_LookKanatAnimdestAndCc()
+    public void LookKanatAnimdestAndCc()
     {
         new GameObject("Player") { tag = "Player" }.transform.position = new Vector3(0, 0, -10);
         look looker = Make<look>("Turret");
@@ -303,7 +303,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R12_PauseResumeRefreshAndNewPlay()
+    public void PauseResumeRefreshAndNewPlay()
     {
         PauseButton pause = Make<PauseButton>("Pause");
         pause.pauseMenu = At("PauseMenu", 0, 300, 0);
@@ -336,7 +336,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R13_PlayAndProfMovePanelsAndGeriStepsBackOneByOne()
+    public void PlayAndProfMovePanelsAndGeriStepsBackOneByOne()
     {
         PlayerPrefs.SetInt("PlayerProfluk", 2);
         UIButton right = Make<UIButton>("Right"), left = Make<UIButton>("Left"), playb = Make<UIButton>("Play");
@@ -379,7 +379,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R14_CarButtonsStepThroughTheCarsAndCacheTheirSpoilers()
+    public void CarButtonsStepThroughTheCarsAndCacheTheirSpoilers()
     {
         LeftCarButton.carNo = RightCarButton.carNo = 0;
         GameObject[] cars = new GameObject[3];
@@ -442,7 +442,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R15_BuyConfirmsWhenMoneyCoversThePriceElseShowsTheMoneyPanel()
+    public void BuyConfirmsWhenMoneyCoversThePriceElseShowsTheMoneyPanel()
     {
         UIButton left = Make<UIButton>("Left"), right = Make<UIButton>("Right"), geri = Make<UIButton>("Geri");
         BuyButton buy = Make<BuyButton>("Buy");
@@ -476,7 +476,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R16_ColorButtonPaintsTheCurrentCarAndTweensMovePanels()
+    public void ColorButtonPaintsTheCurrentCarAndTweensMovePanels()
     {
         RightCarButton.carNo = 1;
         ColorButton paint = Make<ColorButton>("Paint");
@@ -509,7 +509,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R17_UpgradeRaisesTheSelectedCarsControlUpToItsStop()
+    public void UpgradeRaisesTheSelectedCarsControlUpToItsStop()
     {
         PlayerPrefs.SetFloat("Control0", 1.2f);
         CarControlUpgrade upgrade = Make<CarControlUpgrade>("Upgrade");
@@ -526,7 +526,7 @@ public class RaceTests : SceneTest
     }
 
     [Fact]
-    public void R18_ReklamAsksTheAdServiceForASmartBannerAtTheBottom()
+    public void ReklamAsksTheAdServiceForASmartBannerAtTheBottom()
     {
         string log = Logged(() => { Make<Reklam>("Banner"); Host.Frame(0); });
         Assert.Contains("smart banner, at the Bottom", log);
